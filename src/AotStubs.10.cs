@@ -4,7 +4,6 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine;
     using UnityEngine.SceneManagement;
     using UnityEngine.UI;
-    using UnityEngine.Rendering;
     using TMPro;
     using System.Runtime;
     using Unity.VisualScripting;

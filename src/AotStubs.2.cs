@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// they reference, through code stripping.
     /// </summary>
     [Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void UnityEngine_Behaviour_op_Equality()
@@ -464,6 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Vector2 operand = default(Vector2);
 			// Negation flips the sign of each component, e.g. -(1,-2) = (-1,2).
+			Vector2 result = -operand;
 			var invoker = new StaticFunctionInvoker<Vector2, Vector2>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -578,6 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
 			Vector3 operand = default(Vector3);
+			Vector3 result = -operand;
 			var invoker = new StaticFunctionInvoker<Vector3, Vector3>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);

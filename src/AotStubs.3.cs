@@ -301,6 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Vector4_op_UnaryNegation() {
             UnityEngine.Vector4 v;
             v = default(UnityEngine.Vector4);
+            {
+                Vector4 result = -v;
+            }
             StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4> fn = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
             fn.Invoke(null, v);
             fn.Invoke(null);

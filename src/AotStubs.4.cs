@@ -3,17 +3,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	using System;
 	using UnityEngine;
 	using UnityEngine.Scripting;
-	using UnityEngine.InputSystem;
-	using UnityEngine.Events;
-	using UnityEngine.EventSystems;
-	using UnityEngine.Profiling;
-	using UnityEngine.Playables;
-	using UnityEngine.Rendering;
 	using UnityEngine.SceneManagement;
-	using UnityEngine.XR;
-	using UnityEngine.U2D;
-	using UnityEngine.Networking;
-	using UnityEngine.Video;
 	using UnityEngine.UI;
 	using SystemObject = System.Object;
 	

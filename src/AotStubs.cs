@@ -4,7 +4,6 @@ using UnityEngine;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-	[Preserve]
 	public partial class AotStubs
 	{		
 					/// <summary>
