@@ -80,10 +80,11 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 {
                     signature.Add(member.ReturnType);
                 }
+                var expected = signature.Select(type => type.FullName).ToList();
                 var built = stub.Body.Instructions.Where(instruction => instruction.OpCode == OpCodes.Newobj)
                     .Select(instruction => ((MethodReference)instruction.Operand).DeclaringType)
                     .OfType<GenericInstanceType>().Where(type => type.Namespace == "Unity.VisualScripting");
-                mismatched.AddRange(built.Where(type => !type.GenericArguments.Select(argument => argument.FullName).SequenceEqual(signature.Select(type => type.FullName)))
+                mismatched.AddRange(built.Where(type => !type.GenericArguments.Select(argument => argument.FullName).SequenceEqual(expected))
                     .Select(type => stub.Name + ": " + type.FullName));
             }
             Assert.Empty(mismatched);
