@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Mono.Cecil;
@@ -88,6 +90,26 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                     .Select(type => stub.Name + ": " + type.FullName));
             }
             Assert.Empty(mismatched);
+        }
+
+        [Fact]
+        public void TheExamplePrintsEachStubWithWhatItKeeps()
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                System.Reflection.Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { new string[0] });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            var lines = output.ToString().Split(Environment.NewLine);
+            Assert.Equal(StubMethods.Count() + " stubs kept", lines[lines.Length - 2]);
+            var negation = Array.IndexOf(lines, "UnityEngine_Vector2_op_UnaryNegation");
+            Assert.Equal("    UnityEngine.Vector2 UnityEngine.Vector2::op_UnaryNegation(UnityEngine.Vector2)", lines[negation + 1]);
         }
     }
 }
