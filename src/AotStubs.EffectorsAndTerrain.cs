@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This expression exists to reference op_Inequality, and its result is discarded. With
             // both operands null, Unity's operator returns false, because two missing objects
             // compare equal.
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             // Naming the closed generic type StaticFunctionInvoker<Object, Object, bool> here
             // gives the ahead-of-time build a compiled form of that instantiation. Without a
@@ -47,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // Unity's conversion returns false both for null and for an object whose native side
             // has been destroyed. For example, (bool)default evaluates to false here.
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             // This is the one-operand shape: StaticFunctionInvoker<Object, bool> takes a single
             // argument and returns the conversion result. It is a different instantiation from the
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // For two null operands, Unity's == returns true. It also reports a destroyed object
             // as equal to null, so a reference to a destroyed WheelJoint2D compared with null
             // gives true.
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Effector2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AreaEffector2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PointEffector2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PlatformEffector2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SurfaceEffector2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -331,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -616,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -628,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -707,7 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -722,7 +722,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -734,7 +734,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -746,7 +746,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -760,7 +760,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -772,7 +772,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -784,7 +784,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -800,7 +800,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var caller = (bool)arg0;
+            var result = (bool)arg0;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0);
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 == arg1);
+            var result = arg0 == arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);
@@ -832,7 +832,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var caller = (bool)(arg0 != arg1);
+            var result = arg0 != arg1;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker0.Invoke(default(object), arg0, arg1);

@@ -27,10 +27,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This calls the typed overload so its body is instantiated for two UnityEngine.Object
             // arguments and a bool result.
             invoker.Invoke(null, a, b);
-            // The cast gives the argument the static type object, so the call binds to the
-            // overload whose parameter accepts object and not to the typed one. That overload then
-            // gets a reference too.
-            invoker.Invoke((object)null);
+            // This calls the overload that takes only the target, so that overload gets a
+            // reference too.
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConfigurableJoint_op_Implicit()
@@ -44,7 +43,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // needs its own reference even though the operand type is the same.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -60,7 +59,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Each operator still gets its own stub so it can be found under its type's name.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -71,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RaycastHit2D_op_Implicit()
@@ -89,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The typed overload takes the struct by value, so this call makes the value-type form
             // of Invoke reachable at build time.
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody2D_op_Implicit()
@@ -100,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -113,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -125,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider2D_op_Implicit()
@@ -136,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -147,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -158,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CustomCollider2D_op_Implicit()
@@ -169,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -180,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -191,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CircleCollider2D_op_Implicit()
@@ -200,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -211,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -222,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CapsuleCollider2D_op_Implicit()
@@ -231,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -242,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -253,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EdgeCollider2D_op_Implicit()
@@ -262,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -273,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -284,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_BoxCollider2D_op_Implicit()
@@ -293,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -304,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -315,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PolygonCollider2D_op_Implicit()
@@ -324,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -335,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -346,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Implicit()
@@ -355,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -366,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -377,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Joint2D gets stubs of its own next to its derived joint types, because each type is
@@ -391,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -402,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -413,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Implicit()
@@ -422,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -433,7 +432,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -444,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpringJoint2D_op_Implicit()
@@ -453,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -464,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -475,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Implicit()
@@ -484,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -495,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -506,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Implicit()
@@ -515,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -526,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -537,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_HingeJoint2D_op_Implicit()
@@ -546,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -557,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -568,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Implicit()
@@ -577,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -588,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -599,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SliderJoint2D_op_Implicit()
@@ -608,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -619,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -630,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TargetJoint2D_op_Implicit()
@@ -639,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -650,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -661,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a != b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_FixedJoint2D_op_Implicit()
@@ -672,7 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var ok = (bool)a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -683,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var compare = a == b;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
-            invoker.Invoke((object)null);
+            invoker.Invoke(null);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // A bare operator expression is not a valid C# statement, so the result is assigned to
             // a local that is otherwise unused. With first null the conversion yields false;
             // Unity's conversion also yields false for a destroyed object.
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             // Constructing the closed generic type in compiled code makes the ahead-of-time
             // compiler emit this instantiation, which a graph would otherwise reach only through
             // reflection at runtime, where it could not be generated.
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture2D_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Cubemap_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -127,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture3D_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Texture2DArray_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CubemapArray_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SparseTexture_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Transform_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_RectTransform_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteRenderer_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Sprite_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_U2D_Light2DBase_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_U2D_SpriteAtlas_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -451,9 +451,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit()
         {
             UnityEngine.Object first = default;
-            // The implicit bool conversion is applied here without the cast used in the
-            // neighbouring stubs; both forms bind to the same UnityEngine.Object operator because
-            // first is already declared as UnityEngine.Object.
             bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
@@ -517,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -549,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -581,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_GraphicsSettings_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -613,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_SortingGroup_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
@@ -645,8 +642,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableAsset_op_Implicit()
         {
             UnityEngine.Object first = default;
-            // As in the PlayerConnection stub, the cast is left out; the conversion bound is still
-            // UnityEngine.Object's.
             bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
@@ -679,7 +674,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Implicit()
         {
             UnityEngine.Object first = default;
-            bool returnValue0 = (UnityEngine.Object)first;
+            bool returnValue0 = first;
             var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             method0.Invoke(null, first);
             method0.Invoke(null);
