@@ -288,10 +288,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody2D_velocity()
         {
-            var unityEngineRigidbody2dInst = default(UnityEngine.Rigidbody2D);
+            var unityEngineRigidbody2DInst = default(UnityEngine.Rigidbody2D);
             UnityEngine.Vector2 p0 = default(UnityEngine.Vector2);
-            p0 = unityEngineRigidbody2dInst.velocity;
-            unityEngineRigidbody2dInst.velocity = default(UnityEngine.Vector2);
+            p0 = unityEngineRigidbody2DInst.velocity;
+            unityEngineRigidbody2DInst.velocity = default(UnityEngine.Vector2);
         
             // velocity on Rigidbody2D is a class member, so it gets the typed
             // InstancePropertyAccessor rather than the reflection one used for structs.
@@ -451,11 +451,11 @@ namespace Unity.VisualScripting.Generated.Aot
         
             // int is a value type, so ToString on it is reached through the reflection invoker,
             // and the boxed int is the target.
-            var funcint_ToString = new ReflectionInvoker(null);
-            funcint_ToString.Invoke(p0);
+            var funcIntToString = new ReflectionInvoker(null);
+            funcIntToString.Invoke(p0);
             // Passing null here references the target-less call shape of the same invoker. It does
             // not represent a meaningful int.
-            funcint_ToString.Invoke(null);
+            funcIntToString.Invoke(null);
         }
 
         // Property: UnityEngine.Rect.x
@@ -573,14 +573,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // sharedMaterial is declared on Collider2D, so it is bound there. This one stub covers
             // every 2D collider type, the capsule included.
-            var unityEngineCapsuleCollider2dInst = default(UnityEngine.Collider2D);
+            var unityEngineCollider2DInst = default(UnityEngine.Collider2D);
             UnityEngine.PhysicsMaterial2D p0 = default(UnityEngine.PhysicsMaterial2D);
-            p0 = unityEngineCapsuleCollider2dInst.sharedMaterial;
-            unityEngineCapsuleCollider2dInst.sharedMaterial = default(UnityEngine.PhysicsMaterial2D);
+            p0 = unityEngineCollider2DInst.sharedMaterial;
+            unityEngineCollider2DInst.sharedMaterial = default(UnityEngine.PhysicsMaterial2D);
         
-            var propAccessorUnityEngineCapsuleCollider2DSharedMaterial = new InstancePropertyAccessor<UnityEngine.Collider2D, UnityEngine.PhysicsMaterial2D>(null);
-            propAccessorUnityEngineCapsuleCollider2DSharedMaterial.GetValue(null);
-            propAccessorUnityEngineCapsuleCollider2DSharedMaterial.SetValue(null, default(UnityEngine.PhysicsMaterial2D));
+            var propAccessorUnityEngineCollider2DSharedMaterial = new InstancePropertyAccessor<UnityEngine.Collider2D, UnityEngine.PhysicsMaterial2D>(null);
+            propAccessorUnityEngineCollider2DSharedMaterial.GetValue(null);
+            propAccessorUnityEngineCollider2DSharedMaterial.SetValue(null, default(UnityEngine.PhysicsMaterial2D));
         }
 
         // Method: UnityEngine.Rigidbody2D.AddForce
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
         
             // The return type RaycastHit2D is the final generic argument, so this instantiation
             // over a struct result is compiled explicitly.
-            var funcUnityEngine2DPhysics2DCircleCast = new StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2, float, int, UnityEngine.RaycastHit2D>(null);
-            funcUnityEngine2DPhysics2DCircleCast.Invoke(null, p0, p1, p2, p3, p4);
-            funcUnityEngine2DPhysics2DCircleCast.Invoke(null);
+            var funcUnityEnginePhysics2DCircleCast = new StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2, float, int, UnityEngine.RaycastHit2D>(null);
+            funcUnityEnginePhysics2DCircleCast.Invoke(null, p0, p1, p2, p3, p4);
+            funcUnityEnginePhysics2DCircleCast.Invoke(null);
         }
 
         // Method: UnityEngine.Input.GetAxis
@@ -693,8 +693,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // enabled is declared on Behaviour and bound there. This stub keeps the member for
             // every Behaviour subtype, whatever the label suggests.
             var unityEngineBehaviourInst = default(UnityEngine.Behaviour);
-            bool b = default(bool);
-            b = unityEngineBehaviourInst.enabled;
+            bool p0 = default(bool);
+            p0 = unityEngineBehaviourInst.enabled;
             unityEngineBehaviourInst.enabled = default(bool);
         
             var propAccessorUnityEngineBehaviourEnabled = new InstancePropertyAccessor<UnityEngine.Behaviour, bool>(null);
