@@ -1,12 +1,5 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
-	using System;
-	using UnityEngine;
-	using UnityEngine.Scripting;
-	using UnityEngine.SceneManagement;
-	using UnityEngine.UI;
-	using SystemObject = System.Object;
-	
 	public partial class AotStubs
 	{
 		/// <summary>

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.Scripting;
-using Unity.VisualScripting;
-using System;
 
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs {

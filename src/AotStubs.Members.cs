@@ -1,12 +1,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
     #pragma warning disable
-    using UnityEngine;
-    using UnityEngine.SceneManagement;
-    using UnityEngine.UI;
-    using TMPro;
-    using System.Runtime;
-    using Unity.VisualScripting;
 
     public partial class AotStubs
     {

@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

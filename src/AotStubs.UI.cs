@@ -1,5 +1,3 @@
-using System;
-using Unity.VisualScripting;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

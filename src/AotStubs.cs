@@ -1,6 +1,4 @@
-using Unity.VisualScripting;
 using UnityEngine.Scripting;
-using UnityEngine;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
